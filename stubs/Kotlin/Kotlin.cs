@@ -1,7 +1,6 @@
 // Stand-in for the Kotlin standard library and kotlinx coroutines' Flow as their bindings show
 // them: only the members that the binding and its callers use. These objects are their own Java
 // objects.
-using System;
 using Android.Runtime;
 using Java.Lang;
 

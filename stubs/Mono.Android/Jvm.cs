@@ -94,10 +94,10 @@ namespace Java.Interop {
 			type ??= typeof (T);
 			if (type.IsAbstract) {
 				var invoker = type.IsInterface ? type.GetCustomAttribute<RegisterAttribute> ()?.Connector : type.FullName + "Invoker";
-				type = type.Assembly.GetType (invoker ?? "") ?? throw new InvalidCastException ($"{ClassName (value.GetType ())} is no {typeof (T)}");
+				type = (string.IsNullOrEmpty (invoker) ? null : type.Assembly.GetType (invoker)) ?? throw new InvalidCastException ($"{ClassName (value.GetType ())} is no {typeof (T)}");
 			}
 			var created = (IJavaPeerable) Activator.CreateInstance (type, Members, null, new object [] { NewRef (value), JniHandleOwnership.TransferLocalRef }, null)!;
-			peers.AddOrUpdate (value, created);
+			peers.TryAdd (value, created);
 			return (T) created;
 		}
 
