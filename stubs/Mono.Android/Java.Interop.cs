@@ -58,8 +58,12 @@ namespace Java.Interop {
 
 		public JniStaticMethods StaticMethods { get; }
 
-		static (string Name, string Signature) Split (string encodedMember) =>
-			(encodedMember [..encodedMember.IndexOf ('.')], encodedMember [(encodedMember.IndexOf ('.') + 1)..]);
+		// Calls a member encoded as "name.signature" of the Java class `type`.
+		static unsafe JniObjectReference Invoke (Type type, string encodedMember, object? self, JniArgumentValue* parameters)
+		{
+			int dot = encodedMember.IndexOf ('.');
+			return Jvm.Invoke (type, encodedMember [..dot], encodedMember [(dot + 1)..], self, parameters);
+		}
 
 		public sealed unsafe class JniInstanceMethods {
 
@@ -76,15 +80,12 @@ namespace Java.Interop {
 				Jvm.Record (self);
 
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-				Invoke (members.JniPeerType.Class, encodedMember, self, parameters);
+				Invoke (members.JniPeerType.Class, encodedMember, Jvm.Target (self.PeerReference.Handle), parameters);
 
-			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
-				Invoke (Jvm.Target (self.PeerReference.Handle)!.GetType (), encodedMember, self, parameters);
-
-			static JniObjectReference Invoke (Type type, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				var (name, signature) = Split (encodedMember);
-				return Jvm.Invoke (type, name, signature, Jvm.Target (self.PeerReference.Handle), parameters);
+				var target = Jvm.Target (self.PeerReference.Handle)!;
+				return Invoke (target.GetType (), encodedMember, target, parameters);
 			}
 		}
 
@@ -94,11 +95,8 @@ namespace Java.Interop {
 
 			internal JniStaticMethods (JniPeerMembers members) => this.members = members;
 
-			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
-			{
-				var (name, signature) = Split (encodedMember);
-				return Jvm.Invoke (members.JniPeerType.Class, name, signature, null, parameters);
-			}
+			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) =>
+				Invoke (members.JniPeerType.Class, encodedMember, null, parameters);
 
 			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) =>
 				InvokeObjectMethod (encodedMember, parameters);
