@@ -43,8 +43,8 @@ sealed class Function2 (Func<Java.Lang.Object?, Java.Lang.Object?, Java.Lang.Obj
 }
 
 // The state: the total so far and how many words have been read.
-sealed class Sum (int total, int read) : Java.Lang.Object {
-	public int Total => total;
+sealed class Sum (long total, int read) : Java.Lang.Object {
+	public long Total => total;
 	public int Read => read;
 	public override string ToString () => $"total {total}";
 }
@@ -59,6 +59,6 @@ sealed class Number (int value) : Java.Lang.Object {
 	public int Value => value;
 }
 
-sealed class Added (int number, int total) : Java.Lang.Object {
+sealed class Added (int number, long total) : Java.Lang.Object {
 	public override string ToString () => $"added {number}, total {total}";
 }
