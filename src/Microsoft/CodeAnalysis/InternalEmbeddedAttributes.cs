@@ -20,9 +20,9 @@ namespace System.Runtime.CompilerServices
         /// <summary>
         /// The compiler passes the ref safety rules version, kept in Version.
         /// </summary>
-        public RefSafetyRulesAttribute(int e)
+        public RefSafetyRulesAttribute(int version)
         {
-            Version = e;
+            Version = version;
         }
     }
 }
